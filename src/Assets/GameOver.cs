@@ -1,0 +1,10 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class GameOver : MonoBehaviour
+{
+    public void Restart()
+    {
+        SceneManager.LoadScene(0);
+    }
+}
